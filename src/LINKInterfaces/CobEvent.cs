@@ -1,0 +1,76 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum CobEvent
+    {
+        LocalHMIStart = 100,
+        LocalHMIStop = 101,
+        SystemTimeZoneChanged = 102,
+        SystemDateTimeChanged = 103,
+        SdCardFull = 104,
+        SdCardUsed80Percent = 105,
+        SdCardAbsent = 106,       
+
+        LocalHMILogin = 107,
+        LocalHMILogout = 108,
+        WebServerLogin = 109,
+        WebServerLogout = 110,
+        LocalHMIConfigurationLogin = 111,
+        LocalHMIConfigurationLogout = 112,
+        PCConfigurationLogin = 113,
+        PCConfigurationLogout = 114,
+        SessionKillByHMI = 115,
+        SessionKillByPC = 116,
+        DeleteConfigByHMI = 117,
+        ConfigurationBackupByHMI = 118,
+        ConfigurationRestoreByHMI = 119,
+        CCBConfigModeChanged = 120,
+        CCBMasterConfigTransfered = 121,
+        CCBRedundantConfigTransfered = 122,
+
+        /// <summary>
+        /// Password protection for accept button got enabled
+        /// </summary>
+        UnusedPasswordProtectionForAcceptButtonEnable = 123,
+        UnusedPasswordProtectionForAcceptButtonDisable = 124,
+        UnusedPasswordProtectionForResetButtonEnable = 125,
+        UnusedPasswordProtectionForResetButtonDisable = 126,
+        CCBFirmwareUpdate = 127,
+        COBFirmwareUpdate = 128,
+        LocalHMISoftwareUpdate = 129,
+        ModbusUpdate = 130,
+        WebServerUpdate = 131,
+        SensorCatalogueUpdate = 132,
+        LocalHMIFunctional = 133,
+        CcbCobCommunicationLost = 134,
+        Alarm = 138,
+        Fault = 139,
+        Warning = 140,
+        Inhibit = 141,
+        SystemIDMissing = 142,
+        SystemIDUpdated = 143,
+        SystemIDOfSDCardMismatch = 144,
+        SystemSRAMFailed = 145,
+        SystemDateTimeNotSet = 146,
+        WebServerCertificateUpdated = 147,
+        WebServerCertificateRemoved = 148,
+        CCBFirmwareUpdateStarted = 149,
+        CCBFirmwareUpdateFailed = 150,
+        CcbCobCommunicationRestored = 151,
+
+        IpConflict = 152,
+        PanelBtnTestResPass = 153,
+        PanelBtnTestResFail = 154,
+
+        SystemRelayTestResPass = 155,
+        SystemRelayTestResFail = 156,
+        SystemRelayTestAborted = 157,
+
+        SystemLedTestStarted = 164,
+        SystemLedTestCompleted = 165,
+        SystemLedTestCancelled = 166,
+        SystemLedTestPassed = 167,
+        SystemLedTestFailed = 168,
+        COBUpdateRequired = 169,
+        TCPPort=170,
+    }
+}

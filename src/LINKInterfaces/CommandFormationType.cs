@@ -1,0 +1,14 @@
+namespace Link.Cob.LinkInterfaces
+{
+    /// <summary>
+    /// Defines the command type
+    /// </summary>
+    public enum CommandFormationType
+    {
+        None = 0,
+        GetDelayTime,
+        FetchValue,
+        ParseDelayTime,
+        ParseFetchedValue
+    }
+}

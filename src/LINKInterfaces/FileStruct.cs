@@ -1,0 +1,8 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public struct FileStruct
+    {
+        public string FilePath;
+        public string Drive;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum GUIDOperations
+    {
+        Save = 0,
+        Read = 1
+    }
+}

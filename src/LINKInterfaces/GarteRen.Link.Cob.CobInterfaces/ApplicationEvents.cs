@@ -1,0 +1,37 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum AppFunctioanlity
+    {
+        ShowSystemStatus,
+        ShowInputs,
+        ShowOutputs,
+        ShowActiveAlarms,
+        ShowEventHistory,
+        ShowTrend,
+        ShowLogin,
+        ShowLinkConfig,
+        ShowCobConfiguration,
+        AlarmAcknowledge,
+        ShowSystemSetup,
+        InitializationProcess,
+	ShowEthernetSettings,
+	ShowRegionalSettings,
+	ShowPanelConfig,
+	ShowModbusSetting,
+	SecuritySettings,
+	AddUser,
+	ChangeUserPwd,
+	ShowFirmwareUpgrade,
+	ShowLinkConfigScreen,
+	ShowExtraScreen,
+	ShowCcbConfiguration,
+	ShowFirmwareUpgradeProgressScreen,
+        ShowConfigBackScreen,
+        ShowConfigRestoreScreen,
+        ShowCcbConfigurationScreen,
+        ShowCcbReplacementScreen,
+        ShowManufacturingModeScreen,
+        ShowCcbManagements,
+        ShowSystemIDScreen
+    }
+}

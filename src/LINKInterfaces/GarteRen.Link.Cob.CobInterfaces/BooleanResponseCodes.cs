@@ -1,0 +1,29 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum BooleanResponseCodes
+    {
+        None,
+        True,
+        False,
+        Enabled,
+        Disabled,
+        Latching,
+        NonLatching,
+        Source,
+        Sink,
+        Falling,
+        Untriggered,
+        Rising,
+        NormallyOpen,
+        NormallyClose,
+        Unsupervised,
+        SupervisedOC,
+        SupervisedOC_SC,
+        mA0_20,
+        mA4_20,
+        Energised,
+        DeEnergised,
+        Fault,
+        Warning
+    }
+}

@@ -1,0 +1,8 @@
+namespace Link.Cob.LinkInterfaces
+{
+     public class ShiftTime
+    {
+         public int Hour { get; set; }
+         public int Minute { get; set; }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum IoDSMessageTypes
+    {
+        ReadTrendValuesCob,
+        ReadEventHistoryCob,
+        CreateTrendReportsCob,
+        CreateEventHistoryReportCob,
+        PrintTrendReportCobDirect,
+        PrintTrendReportCobFromFile,
+        PrintEventHistoryReportCobFromFile,
+        PrintEventHistoryReportCobDirect,
+        PrintConfigurationReportCobDirect,
+        ReadTrendValuesWebServer,
+        ReadEventHistoryWebServer,
+        CreateTrendReportsWebServer,
+        CreateEventHistoryReportWebServer,
+        PrintTrendReportWebServer,
+        PrintEventHistoryReportWebServer,
+        LogData,
+        ReadSDCardInfo,
+        CreateConfigurationReportCob,
+        CreateConfigurationReportWebServer,
+        FlushSRAMData,
+        DeleteReportWebServer,
+        CreateCalibrationReportCob,
+        CreateCalibrationReportWebServer,
+        PrintActiveEventsReport,
+        ReadOldestEvent,
+        PrintCalibrationReportCobDirect,
+        CheckSDCardMemoryStatus,
+        BackupTrendData,
+        SystemIDOperation,
+        LogHMIOnOffEventAndDateTimeSetCheckOnStartup,
+        GUIDOperation,
+        SaveFile,
+    }
+}

@@ -1,0 +1,14 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum IoDsLogResult
+    {
+        Success,
+        Error,
+        SdCardFull,
+        SdCardUsed80Percent,
+        SdCardRemovedDuringAccess,
+        SRAMWriteFailed,
+        SdCardAbsent,
+        SdCardInserted,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Link.Cob.LinkInterfaces
+{
+    /// <summary>
+    /// License types
+    /// </summary>
+    public enum LicenseType
+    {
+        None,
+        Demo,
+        OneYear,
+        Permanent,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum LinkSafeApplications
+    {
+        ASCB = 0,
+        ASCR,
+        ASFU,
+        ASC,
+        ASSI,
+    }
+}

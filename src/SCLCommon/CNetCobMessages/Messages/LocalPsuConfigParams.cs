@@ -1,0 +1,9 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum LocalPSUConfigParams
+    {
+        InputLatch = 10,
+        DefaultState = 11,
+        EventType = 12,
+    }
+}

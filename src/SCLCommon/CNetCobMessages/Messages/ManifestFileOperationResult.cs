@@ -1,0 +1,9 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum ManifestFileOperationResult
+    {
+        Success,
+        FileCorrupted,
+        FileNotFound
+    }
+}

@@ -1,0 +1,11 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum PsuChannelType
+    {
+        NormalPsu,
+        AckGlobal,
+        ResetGlobal,
+        InhibitGlobal,
+        None
+    };
+}

@@ -1,0 +1,10 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum PsuEventType
+    {
+        Alarm,
+        Fault,
+        Warning,
+        RemoteInteraction
+    }
+}

@@ -1,0 +1,11 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum ROMChannelDetailWarning
+    {
+
+        /// <summary>
+        /// ROM Output Channel Active
+        /// </summary>
+        ROMOutputActive = 1115
+    }
+}

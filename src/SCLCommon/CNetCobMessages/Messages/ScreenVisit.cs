@@ -1,0 +1,11 @@
+namespace Link.Cob.LinkInterfaces
+{
+    /// <summary>
+    /// Visited screens
+    /// </summary>
+    public enum ScreenVisit
+    {
+        None,
+        ConfigurationSummaryScreen,
+    }
+}

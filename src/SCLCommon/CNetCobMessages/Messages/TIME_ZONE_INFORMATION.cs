@@ -1,0 +1,25 @@
+using System.Runtime.InteropServices;
+
+namespace Link.Cob.LinkInterfaces
+{
+    /// <summary>
+    /// Native time zone information structure
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+    public struct TIME_ZONE_INFORMATION
+    {
+        public int Bias;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+        public string StandardName;
+
+        public SYSTEMTIME StandardDate;
+        public int StandardBias;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+        public string DaylightName;
+
+        public SYSTEMTIME DaylightDate;
+        public int DaylightBias;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Link.Cob.LinkInterfaces
+{
+    public enum UserRoles
+    {
+        Manufacturing,
+        Administrator,
+        MaintenanceEngineer,
+        Operator,
+
+    }
+}
