@@ -211,7 +211,7 @@ namespace Link.Cob.LinkInterfaces
     public const string ZERO_ADJUST = "V 250";
     public const string ELECTRONIC_CALIBRATION = "V 260";
     public const string FORCE_VALUE = "V 290";
-    public const string FORCE_STATE = "V 300";
+    public const string FORCE_STATE = "V 310";
     /* * * * * * * * * *END V SCREENS*  * * * * * * * * * * * * * * * * * * * * * * */
     public const string ROM_ALARM_UPDATE_SETTINGS = "C 303";
     public const string ALL_PARAMETERS = "C 304";

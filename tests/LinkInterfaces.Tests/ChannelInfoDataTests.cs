@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace Link.Cob.LinkInterfaces.Tests
@@ -31,6 +33,17 @@ namespace Link.Cob.LinkInterfaces.Tests
             Assert.Equal(OutputChannelSegment.Segment_97_128, ChannelInfoData.GetOutputSegment(97));
             Assert.Equal(OutputChannelSegment.Segment_97_128, ChannelInfoData.GetOutputSegment(128));
             Assert.Equal(OutputChannelSegment.None, ChannelInfoData.GetOutputSegment(129));
+        }
+
+        /// <summary>
+        /// A screen is resolved by its number, so no two screens may share one
+        /// </summary>
+        [Fact]
+        public void EachScreenHasItsOwnNumber()
+        {
+            var numbers = typeof(ScreenNumbers).GetFields(BindingFlags.Public | BindingFlags.Static)
+                .Select(field => (string)field.GetValue(null)).ToList();
+            Assert.Equal(numbers.Count, numbers.Distinct().Count());
         }
     }
 }
