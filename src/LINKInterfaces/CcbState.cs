@@ -4,13 +4,13 @@ namespace Link.Cob.LinkInterfaces
 {
     public enum CcbParameterDescription
     {
-        RingAFaultLocation = (int)CcbParameterOffset.Offset + 19,
-        RingAFaultLocationCleared = (int)CcbParameterOffset.Clear + 19,
-        RingAFaultLocationAcknowledged = (int)CcbParameterOffset.Acknowledge + 19,
-        RingBFaultLocation = (int)CcbParameterOffset.Offset + 20,
-        ModuleReplace = (int)CcbParameterOffset.Offset + 24,
-        ChannelAdded = (int)CcbParameterOffset.Offset + 25,
-        MasterCcbConfigurationVersion = (int)CcbParameterOffset.Offset + 27,
+        RingAFaultLocation = (int)CcbParameterOffset.Offset + (int)CcbParameters.RingAFaultLocation,
+        RingAFaultLocationCleared = (int)CcbParameterOffset.Clear + (int)CcbParameters.RingAFaultLocation,
+        RingAFaultLocationAcknowledged = (int)CcbParameterOffset.Acknowledge + (int)CcbParameters.RingAFaultLocation,
+        RingBFaultLocation = (int)CcbParameterOffset.Offset + (int)CcbParameters.RingBFaultLocation,
+        ModuleReplace = (int)CcbParameterOffset.Offset + (int)CcbParameters.ModuleReplace,
+        ChannelAdded = (int)CcbParameterOffset.Offset + (int)CcbParameters.ChannelAdded,
+        MasterCcbConfigurationVersion = (int)CcbParameterOffset.Offset + (int)CcbParameters.MasterCcbConfigurationVersion,
 
         RingBreak = (int)CcbParameterOffset.Offset + (int)CcbParameters.RingBreak,
         RingBreakClear = (int)CcbParameterOffset.Clear + (int)CcbParameters.RingBreak,
