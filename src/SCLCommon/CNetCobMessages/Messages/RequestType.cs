@@ -12,7 +12,7 @@ namespace Link.Cob.LinkInterfaces
         ACOBI = 4,
         ASC = 17,
         ASSI = 18,
-        ASCB19 = 19,
+        ASCB = 19,
         ASCR = 20,
         ASFU = 21,
         PcSwAL = 22,
