@@ -242,8 +242,8 @@ namespace Link.Cob.LinkInterfaces
         /// <summary>
         /// This method is used to read power supply unit details from SRAM and update GUI
         /// </summary>
-        /// <param name="ReadPowerSupplyInformation">PSU channels</param>
-        bool ReadPowerSupplyInformation(out List<PowerSupplyUnit> ReadPowerSupplyInformation);
+        /// <param name="powerSupplyInfoList">PSU channels</param>
+        bool ReadPowerSupplyInformation(out List<PowerSupplyUnit> powerSupplyInfoList);
 
         /// <summary>
         /// This method is used to reset psu unit data in SRAM
