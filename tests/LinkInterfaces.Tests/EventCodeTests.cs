@@ -38,7 +38,7 @@ namespace Link.Cob.LinkInterfaces.Tests
         }
 
         /// <summary>
-        /// COB event ids and module state events are their base codes moved by the published offsets
+        /// COB event ids, module state events and system faults are their base codes moved by the published offsets
         /// </summary>
         [Fact]
         public void EventIdsAreBaseCodesPlusOffsets()
@@ -47,6 +47,8 @@ namespace Link.Cob.LinkInterfaces.Tests
                 CobEvents.OFFSET, CobEvents.OFFSET_RESET, CobEvents.OFFSET_ACK);
             AssertOffsets(typeof(ModuleStateEvent), typeof(ModuleState),
                 ModuleStateOffset.OFFSET, ModuleStateOffset.CLEAR, ModuleStateOffset.ACK);
+            AssertOffsets(typeof(SystemFault), typeof(CcbParameters), (int)CcbParameterOffset.Offset,
+                (int)CcbParameterOffset.Clear, (int)CcbParameterOffset.Acknowledge);
         }
     }
 }

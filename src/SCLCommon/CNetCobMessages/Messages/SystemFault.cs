@@ -23,7 +23,7 @@ namespace Link.Cob.LinkInterfaces
         /// <summary>
         /// Ring B fault location event
         /// </summary>
-        RingBFaultLocation = 4219,
+        RingBFaultLocation = 4220,
 
         /// <summary>
         /// Ring B break event at ring and position 00
