@@ -145,7 +145,7 @@ namespace Link.Cob.LinkInterfaces
     public const string INPUT_DETAIL = "V 210";
     public const string OUTPUT_DETAIL= "V 280";
     public const string INPUTS = "V 200";
-    public const string TREND = "V220";
+    public const string TREND = "V 220";
     public const string OUTPUTS = "V 300";
     public const string SDCARD = "V 550";
     public const string SERVICE_CONTACT = "V 521";

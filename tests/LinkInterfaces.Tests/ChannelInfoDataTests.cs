@@ -36,7 +36,8 @@ namespace Link.Cob.LinkInterfaces.Tests
         }
 
         /// <summary>
-        /// A screen is resolved by its number, so no two screens may share one
+        /// A screen is resolved by its number, so no two screens may share one, and each
+        /// number is a letter, a space and three digits
         /// </summary>
         [Fact]
         public void EachScreenHasItsOwnNumber()
@@ -44,6 +45,8 @@ namespace Link.Cob.LinkInterfaces.Tests
             var numbers = typeof(ScreenNumbers).GetFields(BindingFlags.Public | BindingFlags.Static)
                 .Select(field => (string)field.GetValue(null)).ToList();
             Assert.Equal(numbers.Count, numbers.Distinct().Count());
+            Assert.All(numbers.Where(number => number != ScreenNumbers.NONE),
+                number => Assert.Matches(@"^[A-Z] \d{3}$", number));
         }
     }
 }
